@@ -102,7 +102,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Disabled Users Count from LDAP:{0}.
+        ///   Looks up a localized string similar to Disabled Users Count from LDAP:{1}.
         /// </summary>
         public static string DisabledLDAPAuthenticatedUserCountInfo {
             get {
@@ -129,7 +129,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enabled Users Count from LDAP:{0}.
+        ///   Looks up a localized string similar to Enabled Users Count from LDAP:{1}.
         /// </summary>
         public static string EnabledLDAPAuthenticatedUserCountInfo {
             get {
@@ -156,7 +156,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {1} user(s) : User group membership added for user &apos;{0}&apos; with group &apos;{2}&apos;..
+        ///   Looks up a localized string similar to User group membership added for user &apos;{0}&apos; with group &apos;{1}&apos;..
         /// </summary>
         public static string pririVikAddUsergoupMemberSuccess {
             get {
@@ -174,7 +174,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error while adding user group &apos;{0}&apos; with user &apos;{1}&apos;..
+        ///   Looks up a localized string similar to Error while adding user group &apos;{1}&apos; with user &apos;{0}&apos;..
         /// </summary>
         public static string pririVikAddUsergroupMemberFail {
             get {
@@ -318,7 +318,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error while removing user group member &apos;{0}&apos; from the group &apos;{1}&apos;.
+        ///   Looks up a localized string similar to Error while removing user group member &apos;{1}&apos; from the group &apos;{0}&apos;.
         /// </summary>
         public static string pririVikRemoveUsergroupMemberException {
             get {
@@ -327,7 +327,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Could not remove user &apos;{0}&apos; from the user group &apos;{1}&apos; in PririVik.
+        ///   Looks up a localized string similar to Could not remove user &apos;{1}&apos; from the user group &apos;{0}&apos; in PririVik.
         /// </summary>
         public static string pririVikRemoveUsergroupMemberFail {
             get {
@@ -336,7 +336,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {1} user(s) : Groupmembership removed for user &apos;{0}&apos; with group &apos;{2}&apos;.
+        ///   Looks up a localized string similar to Groupmembership removed for user &apos;{0}&apos; with group &apos;{1}&apos;.
         /// </summary>
         public static string pririVikRemoveUsergroupMemberSuccess {
             get {
@@ -345,7 +345,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error while updation user &apos;{0}&apos; email property with value &apos;{1}&apos;..
+        ///   Looks up a localized string similar to Error while updation user &apos;{0}&apos; email property..
         /// </summary>
         public static string pririVikUpdateUserEmailException {
             get {
@@ -381,7 +381,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0} user(s): Disabled pririVik user &apos;{1}&apos;.
+        ///   Looks up a localized string similar to Disabled pririVik user &apos;{0}&apos;.
         /// </summary>
         public static string pririVikUserDisabled {
             get {
@@ -399,7 +399,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0} user(s): Enabled pririVik user &apos;{1}&apos;.
+        ///   Looks up a localized string similar to Enabled pririVik user &apos;{0}&apos;.
         /// </summary>
         public static string pririVikUserEnabled {
             get {
@@ -462,7 +462,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to LDAP Authenticated User Count:{0}.
+        ///   Looks up a localized string similar to LDAP Authenticated User Count:{1}.
         /// </summary>
         public static string LDAPAuthenticatedUserCountInfo {
             get {
@@ -507,7 +507,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to LDAP Disabled User Count:{0}.
+        ///   Looks up a localized string similar to LDAP Disabled User Count:{1}.
         /// </summary>
         public static string LDAPDisabledUserCountInfo {
             get {
@@ -516,7 +516,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to LDAP Enabled User Count:{0}.
+        ///   Looks up a localized string similar to LDAP Enabled User Count:{1}.
         /// </summary>
         public static string LDAPEnabedUserCountInfo {
             get {
@@ -579,7 +579,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to LDAP Group,&apos;{0}&apos; has {1} members..
+        ///   Looks up a localized string similar to LDAP Group,&apos;{1}&apos; has {0} members..
         /// </summary>
         public static string LDAPGroupMembersFetched {
             get {
@@ -606,7 +606,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to LDAP User Count:{0}.
+        ///   Looks up a localized string similar to LDAP User Count:{1}.
         /// </summary>
         public static string LDAPUserCountInfo {
             get {
@@ -615,7 +615,7 @@ namespace LDAPLibrary {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to v{0}.
+        ///   Looks up a localized string similar to v.
         /// </summary>
         public static string LibraryVersion {
             get {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using LdapSyncLibrary.IRWS;
+using irLDAPManager.ws;
 using LDAPLibrary;
 
 namespace LdapSyncLibrary
@@ -34,7 +34,7 @@ namespace LdapSyncLibrary
             irTicket = "";
             try
             {
-                logger.LogInformation(Resources.infoRouterConnectionAttemt);
+                logger.LogInformation(Resources.pririVikConnectionAttemt);
                 XmlNode doc;
                 try
                 {
@@ -42,7 +42,7 @@ namespace LdapSyncLibrary
                 }
                 catch (Exception ex)
                 {
-                    logger.LogError(string.Format(Resources.infoRouterConnectionException, cfg.ServiceUrl) + ex.Message);
+                    logger.LogError(string.Format(Resources.pririVikConnectionException, cfg.ServiceUrl) + ex.Message);
                     return false;
                 }
 
@@ -53,17 +53,17 @@ namespace LdapSyncLibrary
                 }
                 else
                 {
-                    string srcError = Resources.infoRouterConnectionFailed + doc.Attributes["error"].Value;
+                    string srcError = Resources.pririVikConnectionFailed + doc.Attributes["error"].Value;
                     logger.LogError(srcError);
                     return false;
                 }
 
-                logger.LogInformation(Resources.infoRouterConnectionSuccess);
+                logger.LogInformation(Resources.pririVikConnectionSuccess);
                 return true;
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterConnectionException, cfg.ServiceUrl) + ex.Message);
+                logger.LogError(ex, string.Format(Resources.pririVikConnectionException, cfg.ServiceUrl) + ex.Message);
                 return false;
             }
         }
@@ -75,7 +75,7 @@ namespace LdapSyncLibrary
             irTicket = "";
             try
             {
-                logger.LogInformation(Resources.infoRouterConnectionAttemt);
+                logger.LogInformation(Resources.pririVikConnectionAttemt);
                 XmlNode doc = null;
                 try
                 {
@@ -83,7 +83,7 @@ namespace LdapSyncLibrary
                 }
                 catch (Exception ex)
                 {
-                    logger.LogError(string.Format(Resources.infoRouterConnectionException, cfg.ServiceUrl) + ex.Message);
+                    logger.LogError(string.Format(Resources.pririVikConnectionException, cfg.ServiceUrl) + ex.Message);
                     return false;
                 }
                
@@ -95,17 +95,17 @@ namespace LdapSyncLibrary
                 }
                 else
                 {
-                    string srcError = Resources.infoRouterConnectionFailed + doc.Attributes["error"].Value;
+                    string srcError = Resources.pririVikConnectionFailed + doc.Attributes["error"].Value;
                     logger.LogError(srcError);
                     return false;
                 }
 
-                logger.LogInformation(Resources.infoRouterConnectionSuccess);
+                logger.LogInformation(Resources.pririVikConnectionSuccess);
                 return true;
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterConnectionException, cfg.ServiceUrl) + ex.Message);
+                logger.LogError(ex, string.Format(Resources.pririVikConnectionException, cfg.ServiceUrl) + ex.Message);
                 return false;
             }
         }
@@ -151,13 +151,13 @@ namespace LdapSyncLibrary
                 }
                 else
                 {
-                    logger.LogError(string.Format(Resources.infoRouterGetAllUserFail, doc.Attributes["error"].Value));
+                    logger.LogError(string.Format(Resources.pririVikGetAllUserFail, doc.Attributes["error"].Value));
                     return null;
                 }
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, Resources.infoRouterWsGetAllUsersException + ex.Message);
+                logger.LogError(ex, Resources.pririVikWsGetAllUsersException + ex.Message);
                 return null;
             }
 
@@ -170,11 +170,11 @@ namespace LdapSyncLibrary
             bool op = (doc.Attributes["success"].Value == "true");
             if (!op)
             {
-                logger.LogError(string.Format(Resources.infoRouterCreateUserGroupFail, groupName) + doc.Attributes["error"].Value);
+                logger.LogError(string.Format(Resources.pririVikCreateUserGroupFail, groupName) + doc.Attributes["error"].Value);
             }
             else
             {
-                logger.LogInformation(string.Format(Resources.infoRouterCreateUserGroupSuccess, groupName));
+                logger.LogInformation(string.Format(Resources.pririVikCreateUserGroupSuccess, groupName));
             }
             return op;
         }
@@ -191,7 +191,7 @@ namespace LdapSyncLibrary
             XmlNode doc = irws.GetGlobalGroups(irTicket);
             if (doc.Attributes["success"].Value != "true")
             {
-                logger.LogError(Resources.infoRouterGetGlobalGroupsFail + doc.Attributes["error"].Value);
+                logger.LogError(Resources.pririVikGetGlobalGroupsFail + doc.Attributes["error"].Value);
                 return null;
             }
 
@@ -222,7 +222,7 @@ namespace LdapSyncLibrary
             XmlNode doc = irws.GetUserGroupMembers(irTicket, "", groupName);
             if (doc.Attributes["success"].Value != "true")
             {
-                logger.LogError(string.Format(Resources.infoRouterGetUserGroupMemberFail, groupName) + doc.Attributes["error"].Value);
+                logger.LogError(string.Format(Resources.pririVikGetUserGroupMemberFail, groupName) + doc.Attributes["error"].Value);
                 return null;
             }
 
@@ -251,17 +251,17 @@ namespace LdapSyncLibrary
                 bool op = doc.Attributes["success"].Value == "true";
                 if (!op)
                 {
-                    logger.LogError(string.Format(Resources.infoRouterRemoveUsergroupMemberFail, groupName, iruser) + doc.Attributes["error"].Value);
+                    logger.LogError(string.Format(Resources.pririVikRemoveUsergroupMemberFail, groupName, iruser) + doc.Attributes["error"].Value);
                 }
                 else
                 {
-                    logger.LogInformation(string.Format(Resources.infoRouterRemoveUsergroupMemberSuccess, iruser, groupName));
+                    logger.LogInformation(string.Format(Resources.pririVikRemoveUsergroupMemberSuccess, iruser, groupName));
                 }
                 return op;
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterRemoveUsergroupMemberException, groupName, iruser)
+                logger.LogError(ex, string.Format(Resources.pririVikRemoveUsergroupMemberException, groupName, iruser)
                     + ex.Message);
                 return false;
             }
@@ -281,18 +281,18 @@ namespace LdapSyncLibrary
 
                 if (op)
                 {
-                    logger.LogInformation(string.Format(Resources.infoRouterAddUsergoupMemberSuccess, userName, groupName));
+                    logger.LogInformation(string.Format(Resources.pririVikAddUsergoupMemberSuccess, userName, groupName));
                     return true;
                 }
                 else
                 {
-                    logger.LogError(string.Format(Resources.infoRouterAddUsergroupMemberFail, userName, groupName) + doc.Attributes["error"].Value);
+                    logger.LogError(string.Format(Resources.pririVikAddUsergroupMemberFail, userName, groupName) + doc.Attributes["error"].Value);
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterAddUsergroupMemberException, userName, groupName)
+                logger.LogError(ex, string.Format(Resources.pririVikAddUsergroupMemberException, userName, groupName)
                     + ex.Message);
                 return false;
             }
@@ -314,26 +314,26 @@ namespace LdapSyncLibrary
                 {
                     if (makeEnabled)
                     {
-                        logger.LogError(string.Format(Resources.InfoRouterEnableUserError, userName) + doc.Attributes["error"].Value);
+                        logger.LogError(string.Format(Resources.PririVikEnableUserError, userName) + doc.Attributes["error"].Value);
                     }
                     else
                     {
-                        logger.LogError(string.Format(Resources.InfoRouterDisableUserError, userName) + doc.Attributes["error"].Value);
+                        logger.LogError(string.Format(Resources.PririVikDisableUserError, userName) + doc.Attributes["error"].Value);
                     }
                     return false;
                 }
                 else
                 {
                     if (makeEnabled)
-                        logger.LogInformation(string.Format(Resources.infoRouterUserEnabled, userName));
+                        logger.LogInformation(string.Format(Resources.pririVikUserEnabled, userName));
                     else
-                        logger.LogInformation(string.Format(Resources.infoRouterUserDisabled, userName));
+                        logger.LogInformation(string.Format(Resources.pririVikUserDisabled, userName));
                 }
                 return true;
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterUserEnableDIsableException, userName) + ex.Message);
+                logger.LogError(ex, string.Format(Resources.pririVikUserEnableDIsableException, userName) + ex.Message);
                 return false;
             }
         }
@@ -360,18 +360,18 @@ namespace LdapSyncLibrary
                     );
                 if (doc.Attributes["success"].Value == "true")
                 {
-                    logger.LogInformation(string.Format(Resources.infoRouterCreateUserSuccess, ntunamewithdomain));
+                    logger.LogInformation(string.Format(Resources.pririVikCreateUserSuccess, ntunamewithdomain));
                     return true;
                 }
                 else
                 {
-                    logger.LogError(string.Format(Resources.infoRouterCreateUserFail, ntunamewithdomain) + doc.Attributes["error"].Value);
+                    logger.LogError(string.Format(Resources.pririVikCreateUserFail, ntunamewithdomain) + doc.Attributes["error"].Value);
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterCreateUserException, ntuser.SamAccountName)
+                logger.LogError(ex, string.Format(Resources.pririVikCreateUserException, ntuser.SamAccountName)
                     + ex.Message);
                 return false;
             }
@@ -414,7 +414,7 @@ namespace LdapSyncLibrary
                     if (node.Success)
                     {
                         logger.LogInformation(string.Format(
-                            Resources.infoRouterUpdateUserProfileSuccess, irUser.UserName)
+                            Resources.pririVikUpdateUserProfileSuccess, irUser.UserName)
                             + changeHistory
                             );
                         return true;
@@ -423,7 +423,7 @@ namespace LdapSyncLibrary
                     {
                         string str_error = string.Format(
                         string.Format(
-                        Resources.infoRouterUpdateUserProfileFailed, irUser.UserName)
+                        Resources.pririVikUpdateUserProfileFailed, irUser.UserName)
                         + node.Error + "\r\n" + changeHistory);
                         logger.LogError(str_error);
                         return false;
@@ -433,7 +433,7 @@ namespace LdapSyncLibrary
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterUpdateUserProfileException, irUser.UserName) + ex.Message);
+                logger.LogError(ex, string.Format(Resources.pririVikUpdateUserProfileException, irUser.UserName) + ex.Message);
             }
             return false;
         }
@@ -453,13 +453,13 @@ namespace LdapSyncLibrary
                 XmlNode doc = irws.UpdateUserEmail(irTicket, irUser.UserName, email);
                 if (doc.Attributes["success"].Value == "true")
                 {
-                    logger.LogInformation(string.Format(Resources.infoRouterUpdateUserProfileSuccess, irUser.UserName)
+                    logger.LogInformation(string.Format(Resources.pririVikUpdateUserProfileSuccess, irUser.UserName)
                         + " Email : '" + irUser.Email + "' -> '" + email + "'");
                     return true;
                 }
                 else
                 {
-                    logger.LogError(string.Format(Resources.infoRouterUpdateUserProfileException, irUser.UserName)
+                    logger.LogError(string.Format(Resources.pririVikUpdateUserProfileException, irUser.UserName)
                         + " New Email : '"
                         + email + "'. Error:" + doc.Attributes["error"].Value);
                     return false;
@@ -467,7 +467,7 @@ namespace LdapSyncLibrary
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, string.Format(Resources.infoRouterUpdateUserEmailException, irUser.UserName) +
+                logger.LogError(ex, string.Format(Resources.pririVikUpdateUserEmailException, irUser.UserName) +
                     ex.Message);
                 return false;
             }

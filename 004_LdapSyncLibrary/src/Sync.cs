@@ -27,7 +27,7 @@ namespace LdapSyncLibrary
                 logger.LogInformation(Resources.LibraryVersion + Assembly.GetEntryAssembly().GetName().Version?.ToString());
                 logger.LogInformation(Resources.DomainName + cfg.NTDomain);
                 logger.LogInformation(Resources.DomainGroups + string.Join(", ", cfg.Groups));
-                logger.LogInformation(Resources.infoRouterWsUrl + cfg.ServiceUrl);
+                logger.LogInformation(Resources.pririVikWsUrl + cfg.ServiceUrl);
                 logger.LogInformation(cfg.CreateUserGroups ? Resources.GroupCreationOptionChecked : Resources.GroupCreationOptionUnchecked);
                 logger.LogInformation(string.Empty);
 
@@ -49,7 +49,7 @@ namespace LdapSyncLibrary
 
                 /****************************Get inforouter Users********************************************/
                 logger.LogInformation(string.Empty);
-                logger.LogInformation(Resources.StatusFetchingUsersFromInforouter);
+                logger.LogInformation(Resources.StatusFetchingUsersFromPririvik);
 
                 // Keys of this dictionary are compared against upper-case names later, either bare
                 // account names or "name@DOMAIN" in upper case.
@@ -102,7 +102,7 @@ namespace LdapSyncLibrary
                 // Create new users in infoRouter or sync the existing users properties, email address and the Login Enable/Disable Status.
                 // Here we will actually compare the property data of user from LDAP with the user from infoRouter
                 // If any changes exists in LDAP, then the user properties will be updated in infoRouter with the latest data.
-                logger.LogInformation(Resources.ComparingUserProfilesFromInfoRouterSide);
+                logger.LogInformation(Resources.ComparingUserProfilesFromPririVikSide);
 
                 // We cannot send all the LDAP users at one go, since we don't know number of users in adevance.
                 // The code here loops through all the records and compare one by one.
@@ -122,12 +122,12 @@ namespace LdapSyncLibrary
                     return;
 
                 logger.LogInformation(string.Empty);
-                logger.LogInformation(Resources.StatusFetchingUserGroupsFromInfoRouter);
+                logger.LogInformation(Resources.StatusFetchingUserGroupsFromPririVik);
 
                 // Get all the groups from infoRouter - they are just names (strings)
                 List<string> irGroups = RemoteFunctions.GetAllGroupsFromInfoRouter(logger, webServiceClient, infoRouterTicket);
 
-                logger.LogInformation(string.Format(Resources.infoRouterGroupCountInfo, irGroups.Count));
+                logger.LogInformation(string.Format(Resources.pririVikGroupCountInfo, irGroups.Count));
 
                 logger.LogInformation(Resources.statusComparingGroups);
 

@@ -1,7 +1,7 @@
 using LDAPLibrary;
 using System;
 using System.Collections.Generic;
-using LdapSyncLibrary.IRWS;
+using irLDAPManager.ws;
 
 namespace LdapSyncLibrary
 {
@@ -34,13 +34,13 @@ namespace LdapSyncLibrary
                         {
                             // Enabled state follows the directory in both directions; no call is
                             // made when the two already agree.
-                            logger.LogInformation(string.Format(Resources.infoRouterUserDisanledButEnabledInLDAP, irUser.UserName));
+                            logger.LogInformation(string.Format(Resources.pririVikUserDisanledButEnabledInLDAP, irUser.UserName));
 
                             RemoteFunctions.DisableOrEnableIRUser(logger, irws, irTicket, irUser.UserName, true);
                         }
                         else if (!ntUser.Enabled && irUser.Enabled)
                         {
-                            logger.LogInformation(string.Format(Resources.infoRouterUserEnabledButDisabledInLDAP, irUser.UserName));
+                            logger.LogInformation(string.Format(Resources.pririVikUserEnabledButDisabledInLDAP, irUser.UserName));
 
                             RemoteFunctions.DisableOrEnableIRUser(logger, irws, irTicket, irUser.UserName, false);
                         }
@@ -59,7 +59,7 @@ namespace LdapSyncLibrary
                         {
                             // Already disabled users are left alone, so repeated runs do not
                             // reissue the call.
-                            logger.LogInformation(string.Format(Resources.infoRouterUserNotFoundInLDAP, irUser.UserName));
+                            logger.LogInformation(string.Format(Resources.pririVikUserNotFoundInLDAP, irUser.UserName));
 
                             RemoteFunctions.DisableOrEnableIRUser(logger, irws, irTicket, irUser.UserName, false);
                         }
@@ -70,7 +70,7 @@ namespace LdapSyncLibrary
             }
             catch (Exception ex)
             {
-                logger.LogError(ex, Resources.CompareUserFromInfoRouterSideException + ex.Message);
+                logger.LogError(ex, Resources.CompareUserFromPririVikSideException + ex.Message);
                 return false;
             }
         }

@@ -1,5 +1,5 @@
 using LDAPLibrary;
-using LdapSyncLibrary.IRWS;
+using irLDAPManager.ws;
 using System;
 using System.Net;
 using System.ServiceModel;
@@ -39,7 +39,7 @@ namespace LdapSyncLibrary
             {
                 // Wraps any failure with a readable prefix; the original exception is not kept as
                 // the inner exception, only its message.
-                throw new Exception(Resources.infoRouterWsAccessException + ex.Message);
+                throw new Exception(Resources.pririVikWsAccessException + ex.Message);
             }
         }
 
