@@ -31,6 +31,8 @@ namespace LdapSyncLibrary
                 binding.AllowCookies = true;
 
                 srvSoapClient webServiceClient = new srvSoapClient(binding, new EndpointAddress(serviceUrl));
+                // Windows credentials are the process's own account; Mono's client needs its name.
+                webServiceClient.ClientCredentials.UserName.UserName = Environment.UserName;
                 webServiceClient.Open();
 
                 return webServiceClient;

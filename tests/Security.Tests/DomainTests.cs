@@ -15,13 +15,19 @@ namespace Security.Tests
         const string Sid = "S-1-5-21-10-20-30-";
         readonly string _file = Path.GetTempFileName();
 
-        static string Group(string name, string sam, int rid, params string[] members)
+        internal static string Ldif(params string[] entries)
+        {
+            return "dn: DC=test,DC=lan\nobjectClass: domainDNS\n\n" +
+                   "dn: CN=DC1,DC=test,DC=lan\nobjectClass: computer\ndNSHostName: dc1.test.lan\n\n" + string.Concat(entries);
+        }
+
+        internal static string Group(string name, string sam, int rid, params string[] members)
         {
             return $"dn: CN={name},DC=test,DC=lan\nobjectClass: top\nobjectClass: group\nname: {name}\nsAMAccountName: {sam}\nobjectSid: {Sid}{rid}\n"
                    + string.Concat(members.Select(m => $"member: CN={m},DC=test,DC=lan\n")) + "\n";
         }
 
-        static string User(string sam, string given, string initials, string sn, string mail, int uac, int primaryGroup)
+        internal static string User(string sam, string given, string initials, string sn, string mail, int uac, int primaryGroup)
         {
             return $"dn: CN={sam},DC=test,DC=lan\nobjectClass: top\nobjectClass: person\nobjectClass: organizationalPerson\nobjectClass: user\n"
                    + $"name: {sam}\nsAMAccountName: {sam}\ngivenName: {given}\nsn: {sn}\nuserAccountControl: {uac}\nprimaryGroupID: {primaryGroup}\n"
@@ -31,9 +37,7 @@ namespace Security.Tests
 
         public DomainTests()
         {
-            File.WriteAllText(_file,
-                "dn: DC=test,DC=lan\nobjectClass: domainDNS\n\n" +
-                "dn: CN=DC1,DC=test,DC=lan\nobjectClass: computer\ndNSHostName: dc1.test.lan\n\n" +
+            File.WriteAllText(_file, Ldif(
                 Group("Domain Users", "Domain Users", 513, "carl") +
                 Group("Team", "Team", 1200, "amy", "Sub") +
                 Group("Sub", "Sub", 1201, "bea", "Team") +
@@ -41,7 +45,7 @@ namespace Security.Tests
                 User("amy", "Amy", "Q", "Ng", "amy@test.lan", 512, 513) +
                 User("bea", "Bea", null, "Ruiz", null, 512, 513) +
                 User("carl", "Carl", null, "Otto", "carl@test.lan", 512, 1200) +
-                User("dan", "Dan", null, "Park", "dan@test.lan", 514, 513));
+                User("dan", "Dan", null, "Park", "dan@test.lan", 514, 513)));
             Environment.SetEnvironmentVariable("STANDIN_DOMAIN_LDIF", _file);
         }
 
