@@ -164,7 +164,8 @@ namespace System.DirectoryServices
 
         public DomainEntry Find(string dn)
         {
-            return Entries.FirstOrDefault(e => Key(e.Dn) == Key(dn));
+            string key = Key(dn);
+            return Entries.FirstOrDefault(e => Key(e.Dn) == key);
         }
 
         public string PathOf(string dn)
@@ -186,7 +187,8 @@ namespace System.DirectoryServices
                     Value = Regex.Replace(m.Groups[2].Value, @"\\([0-9a-fA-F]{2})", h => ((char)Convert.ToInt32(h.Groups[1].Value, 16)).ToString())
                 }).ToList();
 
-            return Entries.Where(e => (Key(e.Dn) == Key(baseDn) || Key(e.Dn).EndsWith("," + Key(baseDn)))
+            string baseKey = Key(baseDn);
+            return Entries.Where(e => (Key(e.Dn) == baseKey || Key(e.Dn).EndsWith("," + baseKey))
                                       && items.All(item => e.Has(item.Attribute, item.Value))).ToList();
         }
     }

@@ -98,7 +98,6 @@ namespace Security.Tests
     {
         private static readonly string[] ProgramFiles = { "LDAPService.exe", "LdapSyncLibrary.dll", "LDAPLibrary.dll", "irLDAPManager.dll", "DirectoryStandIn.dll" };
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-        public readonly string EventLogFolder;
         private readonly string _ldif;
 
         public ProgramRun(string config, string ldif)
@@ -110,7 +109,6 @@ namespace Security.Tests
                 File.WriteAllText(Path.Combine(Folder, "irLDAP.config"), config);
             _ldif = Path.Combine(Folder, "domain.ldif");
             File.WriteAllText(_ldif, ldif);
-            EventLogFolder = Path.Combine(Folder, "EventLog");
         }
 
         public static string Config(string url, string domain, string password, string options)
@@ -164,7 +162,7 @@ namespace Security.Tests
         {
             get
             {
-                var entries = Path.Combine(EventLogFolder, "Application");
+                var entries = Path.Combine(Folder, "EventLog", "Application");
                 return Directory.Exists(entries) ? string.Concat(Directory.GetFiles(entries).OrderBy(f => f).Select(File.ReadAllText)) : "";
             }
         }
