@@ -170,9 +170,9 @@ namespace LDAPLibrary
         }
 
         /// <summary>
-        /// Finds the group's SID by its name, takes the last SID part (the RID) as a primary group
-        /// ID, and adds users whose primaryGroupID matches. It returns true on success and
-        /// otherwise throws.
+        /// Finds the group's SID by its SAM account name, takes the last SID part (the RID) as a
+        /// primary group ID, and adds users whose primaryGroupID matches. It returns true on
+        /// success and otherwise throws.
         /// </summary>
         public static bool GetMembersX(string domainName, NTGroup ntGroup, SortedList<string, NTUser> userList)
         {                                                    
@@ -182,9 +182,7 @@ namespace LDAPLibrary
                 {
                     using (DirectorySearcher deSearch = new DirectorySearcher(de))
                     {
-                        // Searches by sAMAccountName but passes GroupName. The two differ when a
-                        // group's name and SAM name differ.
-                        deSearch.Filter = $"(sAMAccountName={NTRoot.EscapeLdapFilterValue(ntGroup.GroupName)})";
+                        deSearch.Filter = $"(sAMAccountName={NTRoot.EscapeLdapFilterValue(ntGroup.SamAccountName)})";
                         deSearch.SearchScope = SearchScope.Subtree;
 
                         deSearch.PropertiesToLoad.Add("cn");
@@ -204,8 +202,9 @@ namespace LDAPLibrary
                             mySearcher.Filter = $"(primaryGroupID={primaryGroupID})";
                             mySearcher.SearchScope = SearchScope.Subtree;
                             mySearcher.PropertiesToLoad.Add("cn");
+                            mySearcher.PageSize = 1000;
 
-                            var results = mySearcher.FindAll();
+                            using (var results = mySearcher.FindAll())
                             foreach (SearchResult seResult in results)
                             {
                                 using (

@@ -58,7 +58,8 @@ namespace LDAPLibrary
                 using (var pc = new PrincipalContext(ContextType.Domain, domainName))
                 using (PrincipalSearcher ps = new PrincipalSearcher(new GroupPrincipal(pc)))
                 {
-                    foreach (var p in ps.FindAll())
+                    using (var found = ps.FindAll())
+                    foreach (var p in found)
                     {
                         if (p is GroupPrincipal)
                         {
@@ -162,8 +163,8 @@ namespace LDAPLibrary
                     if (gp == null)
                         return null;
 
-                    var mem = gp.GetMembers(true);
-                    foreach (Principal member in gp.GetMembers(true))
+                    using (var mem = gp.GetMembers(true))
+                    foreach (Principal member in mem)
                     {
                         var user = member as UserPrincipal;
                         if (user != null)                                                    
@@ -188,9 +189,9 @@ namespace LDAPLibrary
         {
             var group = NTRoot.GetGroup(domainName, groupName);            
             SortedList<string, NTUser> userList = new SortedList<string, NTUser>();
-            // Seeds the cache with the root group so nesting that leads back to it is not expanded
-            // again. The key here is GroupName, not SamAccountName as used in the recursion.
-            SortedList<string, NTGroup> subGroups = new SortedList<string, NTGroup> {{group.GroupName.ToUpperInvariant(), group}};
+            // Seeds the cache with the root group, keyed by SamAccountName as in the recursion, so
+            // nesting that leads back to it is not expanded again.
+            SortedList<string, NTGroup> subGroups = new SortedList<string, NTGroup> {{group.SamAccountName.ToUpperInvariant(), group}};
             return  GroupFunctions.GetGroupMembers(progress, domainName, group, subGroups, userList);
         }
 

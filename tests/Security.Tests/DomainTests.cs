@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using LDAPLibrary;
@@ -40,8 +41,8 @@ namespace Security.Tests
             File.WriteAllText(_file, Ldif(
                 Group("Domain Users", "Domain Users", 513, "carl") +
                 Group("Team", "Team", 1200, "amy", "Sub") +
-                Group("Sub", "Sub", 1201, "bea", "Team") +
-                Group("Odd Name", "OddSam", 1202, "amy") +
+                Group("Sub", "Sub", 1201, "bea", "Team", "Odd Name") +
+                Group("Odd Name", "OddSam", 1202, "amy", "Sub") +
                 User("amy", "Amy", "Q", "Ng", "amy@test.lan", 512, 513) +
                 User("bea", "Bea", null, "Ruiz", null, 512, 513) +
                 User("carl", "Carl", null, "Otto", "carl@test.lan", 512, 1200) +
@@ -97,6 +98,19 @@ namespace Security.Tests
             var members = NTRoot.GetGroupMembersRecursively(new Progress<string>(), Domain, "Team");
             Assert.Equal(new[] { "AMY", "BEA", "CARL" }, members.Keys);
             Assert.Equal("Bea", members["BEA"].FirstName);
+
+            // A group whose name differs from its SAM name is found, and a cycle back to it ends.
+            var reports = new Reports();
+            Assert.Equal(new[] { "AMY", "BEA", "CARL" }, NTRoot.GetGroupMembersRecursively(reports, Domain, "OddSam").Keys);
+            Assert.Equal(new[] { "Fetching member of sub-group 'Sub' of 'Odd Name", "Fetching member of sub-group 'Team' of 'Sub" }, reports);
+        }
+
+        class Reports : List<string>, IProgress<string>
+        {
+            public void Report(string value)
+            {
+                Add(value);
+            }
         }
 
         [Fact]
@@ -117,10 +131,6 @@ namespace Security.Tests
             var unreachable = Assert.Throws<Exception>(() => NTRoot.GetGroup("other.lan", "Team"));
             Assert.Equal(Resources.LDAPFetchGroup + " 'Team'", unreachable.Message);
             Assert.NotNull(unreachable.InnerException);
-
-            // The primary-group query looks the group up by its name as sAMAccountName.
-            var odd = Assert.Throws<Exception>(() => NTRoot.GetGroupMembersRecursively(new Progress<string>(), Domain, "OddSam"));
-            Assert.Contains("(NonPrimary Group, User's Primary Query ) Odd Name", odd.Message);
         }
     }
 }
