@@ -17,6 +17,7 @@ namespace LDAPService
     {
         bool StopFlag;
         bool busy;
+        readonly object busyLock = new object();
         LdapSyncLibrary.LDAPSyncConfiguration cfg;
         private System.ComponentModel.IContainer components;
         DateTime LastRunOn = DateTime.MinValue;
@@ -63,17 +64,21 @@ namespace LDAPService
 
             if (StopFlag) 
             {
-                ((TimerXState)state).tmr.Dispose();
+                ((TimerXState)state).tmr?.Dispose();
                 ((TimerXState)state).tmr = null;
+                return;
             }
 
             // A period of 0 disables scheduled runs while the service itself keeps running.
             if (cfg.Scheduledperiod == 0) return;
             // The timer fires every second whether or not the previous callback has finished, so
             // this skips ticks while a sync is still running.
-            if (busy) return;
+            lock (busyLock)
+            {
+                if (busy) return;
 
-            busy = true;
+                busy = true;
+            }
 
             DateTime now = DateTime.Now;
             // LastRunOn starts at MinValue, so the first tick after start always runs. It advances

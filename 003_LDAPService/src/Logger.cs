@@ -67,16 +67,14 @@ namespace LDAPService
 
                 // Captured once so every file is measured against the same instant.
                 var startTime = DateTime.Now;
-                foreach (var logDate in logDirectory.GetFiles().Where(fileInfo =>
+                foreach (var logFileName in logDirectory.GetFiles().Where(fileInfo =>
                         fileInfo != null &&
                         !string.IsNullOrEmpty(fileInfo.Extension) &&
                         fileInfo.Extension.Equals(".log", StringComparison.OrdinalIgnoreCase))
-                    .Select(fileInfo => Path.GetFileNameWithoutExtension(fileInfo.FullName))
-                    .Select(GetDateFromName)
-                    .Where(logDate => logDate.HasValue && startTime.Subtract(logDate.Value).TotalDays > maximumDays)
-                    .Select(logDate => logDate.Value))
+                    .Select(fileInfo => fileInfo.Name)
+                    .Where(fileName => GetDateFromName(Path.GetFileNameWithoutExtension(fileName)) is DateTime logDate && startTime.Subtract(logDate).TotalDays > maximumDays))
                 {
-                    DeleteLogFile(logger, logDirectory, logDate);
+                    DeleteLogFile(logger, logDirectory, logFileName);
                 }
             }
             catch (Exception ex)
@@ -91,12 +89,12 @@ namespace LDAPService
         /// Errors are caught per file, so one file that cannot be deleted does not stop the
         /// remaining ones.
         /// </summary>
-        private static void DeleteLogFile(ILogger logger, DirectoryInfo logDirectory, DateTime dt)
+        private static void DeleteLogFile(ILogger logger, DirectoryInfo logDirectory, string fileName)
         {
             var filePath = string.Empty;
             try
             {
-                filePath = logDirectory.FullName + "\\" + dt.ToString("yyyy-MM-dd") + ".log";
+                filePath = logDirectory.FullName + "\\" + fileName;
 
                 File.Delete(filePath);
                 logger.LogInformation("Log file '" + filePath + "' has been deleted because it is older.");

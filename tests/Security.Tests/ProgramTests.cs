@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceProcess;
+using System.Threading;
 using LDAPService;
 using Xunit;
 
@@ -63,6 +64,21 @@ namespace Security.Tests
                 run.RunService(() => run.EventLog.Contains("has been failed."));
                 Assert.Contains("EntryType: 1", run.EventLog);
                 Assert.Contains("'irLDAP.config' file cannot be found", run.EventLog);
+            }
+
+            // Once stopped, a tick disposes the timer and returns, and a tick queued behind it does nothing.
+            var state = new TimerXState { tmr = new Timer(_ => { }) };
+            var stopped = new StoppedService();
+            stopped.timer_Elapsed(state);
+            stopped.timer_Elapsed(state);
+            Assert.Null(state.tmr);
+        }
+
+        class StoppedService : LDAPService.LDAPService
+        {
+            public StoppedService()
+            {
+                OnStop();
             }
         }
 
