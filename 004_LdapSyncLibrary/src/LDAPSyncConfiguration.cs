@@ -101,8 +101,8 @@ namespace LdapSyncLibrary
                             string groupName = groupNode.ChildNodes[0].Value.Trim();
                             if (Groups.FindIndex(s => s.ToUpperInvariant() == groupName.ToUpperInvariant()) == -1)
                             {
-                                Groups.Add(groupNode.ChildNodes[0].Value);
-                                message += groupNode.ChildNodes[0].Value;
+                                Groups.Add(groupName);
+                                message += groupName;
                                 i = i + 1;
                                 if (i != node.ChildNodes.Count)
                                 {

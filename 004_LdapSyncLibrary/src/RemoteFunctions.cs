@@ -421,10 +421,10 @@ namespace LdapSyncLibrary
                     }
                     else
                     {
-                        string str_error = string.Format(
+                        string str_error =
                         string.Format(
                         Resources.pririVikUpdateUserProfileFailed, irUser.UserName)
-                        + node.Error + "\r\n" + changeHistory);
+                        + node.Error + "\r\n" + changeHistory;
                         logger.LogError(str_error);
                         return false;
                     }
