@@ -33,7 +33,7 @@ namespace LDAPLibrary
             {
                 // Adds users whose primary group ID equals this group's RID. They do not appear in
                 // the group's Members list.
-                GetMembersX(domainName, group, tmpUsers);
+                GetPrimaryGroupMemberUsersBySid(domainName, group, tmpUsers);
                 // Adds direct user members to tmpUsers and returns the direct sub-groups for
                 // recursion.
                 var subGroups = GetMembers(domainName, group, tmpUsers);
@@ -142,11 +142,11 @@ namespace LDAPLibrary
                             {
                                 foreach (SearchResult result in results)
                                 {
-                                    using (var de1 = new DirectoryEntry(result.Path))
+                                    using (var memberEntry = new DirectoryEntry(result.Path))
                                     {
-                                        if (de1 != null && de1.Properties["useraccountcontrol"].Value != null)
+                                        if (memberEntry != null && memberEntry.Properties["useraccountcontrol"].Value != null)
                                         {
-                                            var user = new NTUser(de1);
+                                            var user = new NTUser(memberEntry);
                                             if (!userList.ContainsKey(user.SamAccountName.ToUpperInvariant()))
                                                 userList.Add(user.SamAccountName.ToUpperInvariant(), user);
                                         }
@@ -174,7 +174,7 @@ namespace LDAPLibrary
         /// primary group ID, and adds users whose primaryGroupID matches. It returns true on
         /// success and otherwise throws.
         /// </summary>
-        public static bool GetMembersX(string domainName, NTGroup ntGroup, SortedList<string, NTUser> userList)
+        public static bool GetPrimaryGroupMemberUsersBySid(string domainName, NTGroup ntGroup, SortedList<string, NTUser> userList)
         {                                                    
             try 
             {

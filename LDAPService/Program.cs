@@ -22,14 +22,14 @@ namespace LDAPService
                 if (args.Length > 0)
                 {
                     string arg = args[0].Trim().ToLowerInvariant();
-                    string sername = "";
+                    string serviceName = "";
                     if (args.Length > 1)
-                        sername = args[1].Trim();
+                        serviceName = args[1].Trim();
 
                     // This must happen before InstallHelper, because the installer constructor
                     // reads Program.ServiceName.
-                    if (sername.Length > 0)
-                        Program.ServiceName = sername;
+                    if (serviceName.Length > 0)
+                        Program.ServiceName = serviceName;
 
                     if (arg.Equals("/i", StringComparison.OrdinalIgnoreCase) || arg.Equals("-i", StringComparison.OrdinalIgnoreCase)) //install
                     {
