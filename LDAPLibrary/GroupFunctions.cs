@@ -106,7 +106,6 @@ namespace LDAPLibrary
                             }
                         }
                     }
-                    members = null;
                 }
                 return subGroups;
             }
@@ -209,7 +208,7 @@ namespace LDAPLibrary
                             {
                                 using (
                                     DirectoryEntry myDE =
-                                        new DirectoryEntry(seResult.Path.ToString()))
+                                        new DirectoryEntry(seResult.Path))
                                 {
                                     if (myDE != null && myDE.Properties["useraccountcontrol"].Value != null)
                                     {
@@ -226,7 +225,6 @@ namespace LDAPLibrary
             }
             catch (Exception ex)
             {
-                userList = null;                
                 throw new Exception(Resources.LDAPFetchGroupMembersException + " ' (NonPrimary Group, User's Primary Query ) " + ntGroup.GroupName + "' ", ex);
             }
         }

@@ -38,7 +38,7 @@ namespace LDAPService
             }
             catch (Exception ex)
             {
-                throw new Exception(string.Format("Error occured while loading irLDAP.config file."), ex);
+                throw new Exception("Error occured while loading irLDAP.config file.", ex);
             }
         }
     }

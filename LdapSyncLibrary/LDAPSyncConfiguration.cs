@@ -131,7 +131,7 @@ namespace LdapSyncLibrary
             }
             catch (Exception ex)
             {
-                throw new Exception(string.Format("Error occurred loading config xml."), ex);
+                throw new Exception("Error occurred loading config xml.", ex);
             }
         }//constructor
 
@@ -201,7 +201,7 @@ namespace LdapSyncLibrary
             }
             catch (Exception ex)
             {
-                throw new Exception($"Error occurred in function 'DecryptText'. Error message: '{ex.ToString()}'");
+                throw new Exception($"Error occurred in function 'DecryptText'. Error message: '{ex}'");
             }
         }
     }

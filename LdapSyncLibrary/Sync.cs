@@ -34,8 +34,8 @@ namespace LdapSyncLibrary
                 // Connect to LDAP server.
                 if (!LdapFunctions.ConnectToLDAPServer(logger, cfg))
                 {
-                    // Each early return still falls through to the completion message below, so a
-                    // log saying sync completed does not mean every step ran.
+                    // An early return skips the completion message below; an exception is logged
+                    // and still ends with it.
                     return;
                 }
 
